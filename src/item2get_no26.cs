@@ -1,0 +1,29 @@
+using UnityEngine;
+
+public class item2get_no26 : MonoBehaviour {
+
+		public Camera now1;
+		public Camera go1;
+		public Camera item1;
+
+
+	public AudioClip SE;
+
+
+  // 　白サイコロをクリック
+	void OnMouseDown () {
+			FlagManager.Instance.flags[83] = true;
+			FlagManager.Instance.flags[32] = true;
+			FlagManager.Instance.flags[12] = true;
+			FlagManager.Instance.flags[22] = false;
+
+		now1.enabled = false;
+		go1.enabled = true;
+		item1.enabled = true;
+
+		GetComponent<AudioSource> ().PlayOneShot (SE);
+
+
+	}
+
+}
