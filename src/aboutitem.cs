@@ -53,7 +53,7 @@ public class aboutitem : MonoBehaviour {
 	void OnMouseDown()
 	{
 		// Every branch requires flags 31 to 40 all false. These mark an open close-up, one per
-		// group, so a click while any is open does nothing. Nothing in this class clears them.
+		// group, so a click while any is open does nothing. closeitem clears them.
 		if(FlagManager.Instance.flags[11] && FlagManager.Instance.flags[31]==false && FlagManager.Instance.flags[32]==false && FlagManager.Instance.flags[33]==false && FlagManager.Instance.flags[34]==false && FlagManager.Instance.flags[35]==false && FlagManager.Instance.flags[36]==false && FlagManager.Instance.flags[37]==false && FlagManager.Instance.flags[38]==false && FlagManager.Instance.flags[39]==false && FlagManager.Instance.flags[40]==false && FlagManager.Instance.flags[78] && FlagManager.Instance.flags[79]==false && FlagManager.Instance.flags[104]==false && FlagManager.Instance.flags[80]==false){
 			// Marks group 1's close-up as open, which blocks every branch on later clicks; group n
 			// uses flag 30 + n.
