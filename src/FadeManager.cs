@@ -55,6 +55,10 @@ public class FadeManager : SingletonMonoBehaviour<FadeManager> {
     /// </summary>
     /// <param name="scene">Scene.</param>
     public void LoadLevel(string scene, float interval) {
+        // フェード中の再要求は無視する
+        if (isFading) {
+            return;
+        }
         StartCoroutine(TransScene(scene, interval));
     }
  

@@ -30,12 +30,16 @@ public class GameTests {
         Assert.Equal(new[] { start.SE }, Played<start>());
         List<float> alphas = new List<float>();
         int loaded = -1;
+        GameObject room = null;
         for (int frame = 0; frame < 130; frame++) {
+            // A second click during the fade starts no second fade or load.
+            if (frame == 1) Engine.Click(start.gameObject);
             Engine.Frame();
-            if (loaded < 0 && GameObject.Find("FlagManager") != null) loaded = frame;
+            if (loaded < 0 && (room = GameObject.Find("FlagManager")) != null) loaded = frame;
             alphas.AddRange(Engine.drawn.Select(drawing => drawing.color.a));
         }
         Assert.True(start == null);
+        Assert.Same(room, GameObject.Find("FlagManager"));
         Assert.NotNull(GameObject.Find("FadeManager"));
         Assert.NotNull(GameObject.Find("idou26_kinko"));
         // One second at 60 frames a second to black, the load, one second back to clear.
