@@ -4,7 +4,7 @@ using System.Collections;
  
  
 /// <summary>
-/// シーンの読み込み前に画面を徐々に暗く设定、转换后に明るくするマネージャ
+/// シーンの読み込み前に画面を徐々に暗くし、読み込み後に明るくするマネージャ
 /// </summary>
 public class FadeManager : SingletonMonoBehaviour<FadeManager> {
     private Texture2D blackTexture;
