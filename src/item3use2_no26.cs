@@ -8,7 +8,7 @@ public class item3use2_no26 : MonoBehaviour {
 
 
 	/// <summary>
-	/// Needs flag 12 and 85; sets 119 and 23, then clears 13, so it cannot be used twice in a row.
+	/// Needs flags 13 and 85; sets 119 and 23, then clears 13, so it cannot be used twice in a row.
 	/// </summary>
 	void OnMouseDown () {
 
